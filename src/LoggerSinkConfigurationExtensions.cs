@@ -1,0 +1,22 @@
+using System;
+using Plugin.Extension.LogEventSinks;
+using Serilog;
+using Serilog.Configuration;
+using Serilog.Events;
+using Serilog.Core;
+
+namespace Plugin.Extension
+{
+    /// <summary>
+    /// Пример использования:
+    /// new LoggerConfiguration().WriteTo.IikoSink()
+    /// </summary>
+    public static class LoggerSinkConfigurationExtensions
+    {
+        public static LoggerConfiguration IikoSink(this LoggerSinkConfiguration loggerConfiguration,
+           IFormatProvider formatProvider = null)
+        {
+            return loggerConfiguration.Sink(new IikoSink(formatProvider), LogEventLevel.Verbose);
+        }
+    }
+}
