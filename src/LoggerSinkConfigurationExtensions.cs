@@ -3,7 +3,6 @@ using Plugin.Extension.LogEventSinks;
 using Serilog;
 using Serilog.Configuration;
 using Serilog.Events;
-using Serilog.Core;
 
 namespace Plugin.Extension
 {
